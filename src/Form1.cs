@@ -108,9 +108,9 @@ namespace pac_i8093W_Basic_Info
             // The button Tag holds the channel number 0 to 2 and indexes tmpTxt, so a Tag outside
             // that range throws.
             tmpIndex = Int16.Parse(((Button)sender).Tag.ToString());
-            // Convert.ToInt32 parses decimal text and throws on empty or non-numeric input,
-            // although the label says Hex.
-            pac8093W.SetPreset(slotIndex, tmpIndex, System.Convert.ToInt32(tmpTxt[tmpIndex].Text));
+            // Convert.ToInt32 parses the text as hex, as the label says, and throws on empty or
+            // non-hex input.
+            pac8093W.SetPreset(slotIndex, tmpIndex, System.Convert.ToInt32(tmpTxt[tmpIndex].Text, 16));
         }
 
         private void SetLatchIndex(object sender, EventArgs e)

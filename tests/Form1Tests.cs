@@ -83,7 +83,22 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Exit_ClosesFormAndEndsMonitor()
     {
-        Monitor(() => Click("btnExit"), () => Assert.True(false, "the monitor still runs after Exit"));
+        Monitor(() => Click("btnExit"), () => Assert.Fail("the monitor still runs after Exit"));
         Assert.True(form.IsDisposed);
+    }
+
+    [Fact]
+    public void SetPreset_ReadsTheBoxAsHex()
+    {
+        Monitor(() =>
+        {
+            form.Controls["txtPreset1"].Text = "3E8";
+            Click("cmdPreset1");
+        }, () =>
+        {
+            Assert.Equal("0", Shown("txtCH00"));
+            Assert.Equal("1000", Shown("txtCH01"));
+            Assert.Equal("0", Shown("txtCH02"));
+        });
     }
 }
