@@ -44,11 +44,29 @@ public class Form1Tests : IDisposable
         ((Button)form.Controls[name]).PerformClick();
     }
 
+    // The texts of a row's three boxes, channels 0 to 2.
+    private string[] Channels(string prefix)
+    {
+        return new[] { Shown(prefix + "0"), Shown(prefix + "1"), Shown(prefix + "2") };
+    }
+
+    private CheckBox Box(string name)
+    {
+        return (CheckBox)form.Controls[name];
+    }
+
+    private void Select(string name, int index)
+    {
+        ((ComboBox)form.Controls[name]).SelectedIndex = index;
+    }
+
     // Clicks Init Module and, while the monitor polls, runs one step a Timer tick, then closes the
-    // form; a step that fails closes it too, and its failure is thrown here.
-    private void Monitor(params Action[] steps)
+    // form; a step that fails closes it too, and its failure is thrown here. Returns whether the
+    // monitor still ran after the last step.
+    private bool Monitor(params Action[] steps)
     {
         int next = 0;
+        bool stillRunning = false;
         Exception failure = null;
         var timer = new Timer { Interval = 250 };
         timer.Tick += delegate
@@ -58,7 +76,10 @@ public class Form1Tests : IDisposable
                 if (next < steps.Length)
                     steps[next++]();
                 else
+                {
+                    stillRunning = true;
                     form.Close();
+                }
             }
             catch (Exception e)
             {
@@ -71,6 +92,8 @@ public class Form1Tests : IDisposable
         timer.Dispose();
         if (failure != null)
             ExceptionDispatchInfo.Capture(failure).Throw();
+        Assert.Equal(steps.Length, next);
+        return stillRunning;
     }
 
     [Fact]
@@ -83,7 +106,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Exit_ClosesFormAndEndsMonitor()
     {
-        Monitor(() => Click("btnExit"), () => Assert.Fail("the monitor still runs after Exit"));
+        Assert.False(Monitor(() => Click("btnExit")), "the monitor still runs after Exit");
         Assert.True(form.IsDisposed);
     }
 
@@ -100,5 +123,157 @@ public class Form1Tests : IDisposable
             Assert.Equal("1000", Shown("txtCH01"));
             Assert.Equal("0", Shown("txtCH02"));
         });
+    }
+
+    [Fact]
+    public void InitModule_ShowsLibraryCardAndMonitor()
+    {
+        pac8093W.SetXor(0, 1, 1);
+        for (int i = 0; i < 3; i++)
+            pac8093W.SetPreset(0, i, 100 * (i + 1));
+        Monitor(() =>
+        {
+            Assert.Equal(string.Format("{0:X4}", pac8093W.LibVersion()), Shown("txtLibVer"));
+            Assert.Equal(pac8093W.LibDate(), Shown("txtLibDate"));
+            Assert.Equal(string.Format("{0:X4}", pac8093W.FirmwareVersion(0)), Shown("txtFirmware"));
+            Assert.Equal(new[] { false, true, false }, new[] { Box("ckXOR0").Checked, Box("ckXOR1").Checked, Box("ckXOR2").Checked });
+            Assert.Equal(new[] { "100", "200", "300" }, Channels("txtCH0"));
+        });
+    }
+
+    [Fact]
+    public void InitModule_NoCard_ShowsMessageAndKeepsLastGoodSlot()
+    {
+        int messages = 0;
+        using (var closer = new Timer { Interval = 100 })
+        {
+            closer.Tick += delegate
+            {
+                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                    if (open != form)
+                    {
+                        messages++;
+                        open.Close();
+                    }
+            };
+            closer.Start();
+            Select("cboSlotIndex", 1);
+            Click("btnInit");
+            Assert.Equal(1, messages);
+            Assert.Equal(new[] { "", "", "" }, new[] { Shown("txtLibVer"), Shown("txtLibDate"), Shown("txtFirmware") });
+
+            Select("cboSlotIndex", 2);
+            Monitor(() =>
+            {
+                Select("cboSlotIndex", 1);
+                Click("btnInit");
+                form.Controls["txtPreset0"].Text = "5";
+                Click("cmdPreset0");
+            }, () =>
+            {
+                int count = 0;
+                pac8093W.ReadEncoder(2, 0, ref count);
+                Assert.Equal(2, messages);
+                Assert.Equal(5, count);
+            });
+        }
+    }
+
+    [Fact]
+    public void Monitor_CountsInAbPhaseAndStandsInStop()
+    {
+        Environment.SetEnvironmentVariable("PAC8093W_HZ", "500");
+        for (int i = 0; i < 3; i++)
+            pac8093W.SetChannelMode(0, i, 3);
+        string[] counts = null;
+        Monitor(() => counts = Channels("txtCH0"), () =>
+        {
+            string[] now = Channels("txtCH0");
+            for (int i = 0; i < 3; i++)
+            {
+                Assert.True(int.Parse(now[i]) > int.Parse(counts[i]));
+                pac8093W.SetChannelMode(0, i, 0);
+            }
+            Assert.Equal(new[] { "500", "500", "500" }, Channels("txtFreq"));
+            pac8093W.SetPreset(0, 0, 1000);
+            pac8093W.SetPreset(0, 1, 1001);
+            pac8093W.SetPreset(0, 2, 2000);
+        }, () =>
+        {
+            Assert.Equal(new[] { "1000", "1001", "2000" }, Channels("txtCH0"));
+            Assert.Equal(new[] { "0", "0", "0" }, Channels("txtFreq"));
+            Assert.Equal(new[] { "1", "0", "1" }, Channels("txtZ"));
+        });
+    }
+
+    [Fact]
+    public void SetChannelMode_CountsFromZeroInTheChosenMode()
+    {
+        Environment.SetEnvironmentVariable("PAC8093W_HZ", "500");
+        for (int i = 0; i < 3; i++)
+            pac8093W.SetPreset(0, i, 100000);
+        Monitor(() =>
+        {
+            Select("cboMode", 3);
+            Click("btnSetMode");
+        }, () =>
+        {
+            foreach (string count in Channels("txtCH0"))
+                Assert.InRange(int.Parse(count), 1, 99999);
+            Assert.Equal(new[] { "500", "500", "500" }, Channels("txtFreq"));
+        });
+    }
+
+    [Fact]
+    public void ResetEncoder_ZeroesEveryChannel()
+    {
+        for (int i = 0; i < 3; i++)
+            pac8093W.SetPreset(0, i, 7 + i);
+        Monitor(() => Click("btnReset"), () => Assert.Equal(new[] { "0", "0", "0" }, Channels("txtCH0")));
+    }
+
+    [Fact]
+    public void ClearLatchedIndex_ClearsLatchedZ()
+    {
+        // At 100 pulses a second the count passes 1000 right away and the next turn is 10 s off.
+        Environment.SetEnvironmentVariable("PAC8093W_HZ", "100");
+        for (int i = 0; i < 3; i++)
+        {
+            pac8093W.SetChannelMode(0, i, 3);
+            pac8093W.SetIndexLatchStatus(0, i, 1);
+            pac8093W.SetPreset(0, i, 995);
+        }
+        Monitor(() =>
+        {
+            Assert.Equal(new[] { "1", "1", "1" }, Channels("txtL"));
+            Click("btnClrLatched");
+        }, () => Assert.Equal(new[] { "0", "0", "0" }, Channels("txtL")));
+    }
+
+    [Fact]
+    public void XorBit_SetsAndClearsTheCardBit()
+    {
+        int bit = -1;
+        Monitor(() =>
+        {
+            Box("ckXOR2").CheckState = CheckState.Checked;
+            pac8093W.ReadXor(0, 2, ref bit);
+            Assert.Equal(1, bit);
+            Assert.True(Box("ckXOR2").Checked);
+            Box("ckXOR2").CheckState = CheckState.Unchecked;
+            pac8093W.ReadXor(0, 2, ref bit);
+            Assert.Equal(0, bit);
+            Assert.False(Box("ckXOR2").Checked);
+        });
+    }
+
+    [Fact]
+    public void EnableLatchIndex_ShowsInLatchEnableStatus()
+    {
+        Monitor(() => Box("ckLatch1").CheckState = CheckState.Checked, () =>
+        {
+            Assert.Equal(new[] { "0", "1", "0" }, Channels("txtEn"));
+            Box("ckLatch1").CheckState = CheckState.Unchecked;
+        }, () => Assert.Equal(new[] { "0", "0", "0" }, Channels("txtEn")));
     }
 }
