@@ -74,7 +74,7 @@ namespace pac_i8093W_Basic_Info
 
         private void btnReset_Click(object sender, EventArgs e)
         {
-            for (int i = 0; i < 8; i++)
+            for (int i = 0; i < 3; i++)
                 pac8093W.ResetEncoder(slotIndex, i);
         }
 
@@ -108,9 +108,19 @@ namespace pac_i8093W_Basic_Info
             // The button Tag holds the channel number 0 to 2 and indexes tmpTxt, so a Tag outside
             // that range throws.
             tmpIndex = Int16.Parse(((Button)sender).Tag.ToString());
-            // Convert.ToInt32 parses the text as hex, as the label says, and throws on empty or
-            // non-hex input.
-            pac8093W.SetPreset(slotIndex, tmpIndex, System.Convert.ToInt32(tmpTxt[tmpIndex].Text, 16));
+            // Convert.ToInt32 parses the text as hex, as the label says; empty or non-hex input
+            // shows a message and sends nothing.
+            int tmpValue;
+            try
+            {
+                tmpValue = System.Convert.ToInt32(tmpTxt[tmpIndex].Text, 16);
+            }
+            catch (SystemException)
+            {
+                MessageBox.Show("Preset value is not hex: " + tmpTxt[tmpIndex].Text);
+                return;
+            }
+            pac8093W.SetPreset(slotIndex, tmpIndex, tmpValue);
         }
 
         private void SetLatchIndex(object sender, EventArgs e)

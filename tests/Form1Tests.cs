@@ -60,6 +60,24 @@ public class Form1Tests : IDisposable
         ((ComboBox)form.Controls[name]).SelectedIndex = index;
     }
 
+    // Starts a timer that closes each message box the form opens and counts it in messages.
+    private int messages;
+    private Timer CloseMessages()
+    {
+        var closer = new Timer { Interval = 100 };
+        closer.Tick += delegate
+        {
+            foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
+                if (open != form)
+                {
+                    messages++;
+                    open.Close();
+                }
+        };
+        closer.Start();
+        return closer;
+    }
+
     // Clicks Init Module and, while the monitor polls, runs one step a Timer tick, then closes the
     // form; a step that fails closes it too, and its failure is thrown here. Returns whether the
     // monitor still ran after the last step.
@@ -111,18 +129,20 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void SetPreset_ReadsTheBoxAsHex()
+    public void SetPreset_ReadsTheBoxAsHexAndRefusesNonHex()
     {
-        Monitor(() =>
-        {
-            form.Controls["txtPreset1"].Text = "3E8";
-            Click("cmdPreset1");
-        }, () =>
-        {
-            Assert.Equal("0", Shown("txtCH00"));
-            Assert.Equal("1000", Shown("txtCH01"));
-            Assert.Equal("0", Shown("txtCH02"));
-        });
+        using (CloseMessages())
+            Monitor(() =>
+            {
+                form.Controls["txtPreset1"].Text = "3E8";
+                Click("cmdPreset1");
+                form.Controls["txtPreset2"].Text = "";
+                Click("cmdPreset2");
+            }, () =>
+            {
+                Assert.Equal(new[] { "0", "1000", "0" }, Channels("txtCH0"));
+                Assert.Equal(1, messages);
+            });
     }
 
     [Fact]
@@ -144,19 +164,8 @@ public class Form1Tests : IDisposable
     [Fact]
     public void InitModule_NoCard_ShowsMessageAndKeepsLastGoodSlot()
     {
-        int messages = 0;
-        using (var closer = new Timer { Interval = 100 })
+        using (CloseMessages())
         {
-            closer.Tick += delegate
-            {
-                foreach (Form open in new System.Collections.ArrayList(Application.OpenForms))
-                    if (open != form)
-                    {
-                        messages++;
-                        open.Close();
-                    }
-            };
-            closer.Start();
             Select("cboSlotIndex", 1);
             Click("btnInit");
             Assert.Equal(1, messages);
