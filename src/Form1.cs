@@ -148,7 +148,7 @@ namespace pac_i8093W_Basic_Info
             int flag = 0;
             int latchIndex = 0;
             TextBox[] tmpEncoder = new TextBox[3] { txtCH00, txtCH01, txtCH02 };
-            TextBox[] tmpZ = new TextBox[3] { txtEn0, txtEn1, txtEn2 };
+            TextBox[] tmpEn = new TextBox[3] { txtEn0, txtEn1, txtEn2 };
             TextBox[] tmpL = new TextBox[3] { txtL0, txtL1, txtL2 };
             TextBox[] tmpEZ_Index = new TextBox[3] { txtZ0, txtZ1, txtZ2 };
             TextBox[] tmpFreq = new TextBox[3] { txtFreq0, txtFreq1, txtFreq2 };
@@ -169,7 +169,7 @@ namespace pac_i8093W_Basic_Info
                     tmpEZ_Index[i].Text = index.ToString();
 
                     pac8093W.GetIndexLatchStatus(slotIndex, i, ref latchIndex, ref flag);
-                    tmpZ[i].Text = flag.ToString();
+                    tmpEn[i].Text = flag.ToString();
                     tmpL[i].Text = latchIndex.ToString();
 
                     pac8093W.ReadFreq(slotIndex, i, ref tmpFloat);
