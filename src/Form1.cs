@@ -60,7 +60,7 @@ namespace pac_i8093W_Basic_Info
         private void btnSetMode_Click(object sender, EventArgs e)
         {
             // The mode sent is the combo position: 0 Stop, 1 CW/CCW, 2 Dir/Pulse, 3 A/B Phase.
-            int tmpMode = (short)cboMode.SelectedIndex;
+            int tmpMode = cboMode.SelectedIndex;
 
             for (int i = 0; i < 3; i++)
             {
